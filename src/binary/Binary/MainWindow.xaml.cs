@@ -27,9 +27,9 @@ namespace Binary
         public void numberline_TextChanged(object sender, TextChangedEventArgs e)
         {
             if (numberline.Text != "")
-                Convertion.IsEnabled = true;
+                Conversion.IsEnabled = true;
             else 
-                Convertion.IsEnabled = false;
+                Conversion.IsEnabled = false;
 
         }
     }
